@@ -48,8 +48,14 @@ namespace NewsSeeker.Tests
 			return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
 		}
 
-		/// <summary>Runs a private handler or thread body of a form, closing each message box it shows.</summary>
-		public void Run(object target, string method, params object[] args)
+		/// <summary>Runs a private handler or thread body of a form, as Run(Action) does.</summary>
+		public void Call(object target, string method, params object[] args)
+		{
+			this.Run(delegate { target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args); });
+		}
+
+		/// <summary>Runs an action, closing each message box it shows and recording its caption.</summary>
+		public void Run(Action action)
 		{
 			Timer timer = new Timer();
 			timer.Interval = 50;
@@ -67,7 +73,7 @@ namespace NewsSeeker.Tests
 			timer.Start();
 			try
 			{
-				target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+				action();
 			}
 			finally
 			{
@@ -82,6 +88,22 @@ namespace NewsSeeker.Tests
 			{
 				yield return open;
 			}
+		}
+
+		/// <summary>Each row of a list, its columns joined by '|'.</summary>
+		public static List<string> Rows(ListView list)
+		{
+			List<string> rows = new List<string>();
+			foreach (ListViewItem item in list.Items)
+			{
+				string[] columns = new string[item.SubItems.Count];
+				for (int i = 0; i < columns.Length; i++)
+				{
+					columns[i] = item.SubItems[i].Text;
+				}
+				rows.Add(string.Join("|", columns));
+			}
+			return rows;
 		}
 
 		public void Execute(string sql, params object[] values)

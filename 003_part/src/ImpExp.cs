@@ -123,7 +123,7 @@ namespace ImpExp
 			//
 			InitializeComponent();
 			
-			sqLiteConnection1.ConnectionString = "data source=\"" + folder + "\\NewsSeeker\\newsseeker.s3db\"";
+			sqLiteConnection1.ConnectionString = "data source=\"" + Path.Combine(folder, "NewsSeeker", "newsseeker.s3db") + "\"";
 		}
 
 		/// <summary>
@@ -1278,7 +1278,7 @@ namespace ImpExp
 
 				try
 				{
-					string fileName = 	this.txtFileExp.Text + "\\feedexport" + fileDate.ToString ("ddMMyyyy", culture) + ".rss";
+					string fileName = 	Path.Combine(this.txtFileExp.Text, "feedexport" + fileDate.ToString ("ddMMyyyy", culture) + ".rss");
 					if (!File.Exists(fileName))
 					{
 						StreamWriter file1 = File.CreateText(fileName);
@@ -1350,7 +1350,7 @@ namespace ImpExp
 
 				try
 				{
-					string fileName = 	this.txtFileExp.Text + "\\feedexport" + fileDate.ToString ("ddMMyyyy", culture) + ".opml";
+					string fileName = 	Path.Combine(this.txtFileExp.Text, "feedexport" + fileDate.ToString ("ddMMyyyy", culture) + ".opml");
 					if (!File.Exists(fileName))
 					{
 						StreamWriter file1 = File.CreateText(fileName);
@@ -1396,7 +1396,7 @@ namespace ImpExp
 				}
 				try
 				{
-					string fileName = 	this.txtFileExp.Text + "\\feedexport" + fileDate.ToString ("ddMMyyyy", culture) + ".csv";
+					string fileName = 	Path.Combine(this.txtFileExp.Text, "feedexport" + fileDate.ToString ("ddMMyyyy", culture) + ".csv");
 					if (!File.Exists(fileName))
 					{
 						StreamWriter file1 = File.CreateText(fileName);
