@@ -84,7 +84,7 @@ namespace VelveZa
           
           
 		    InitializeComponent();
-		    sqLiteConnection2.ConnectionString = "data source=\"" + DataP3 + "\\NewsSeeker\\newsseeker.s3db\"";
+		    sqLiteConnection2.ConnectionString = "data source=\"" + Path.Combine(DataP3, "NewsSeeker", "newsseeker.s3db") + "\"";
 
 		}
 
