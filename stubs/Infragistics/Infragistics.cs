@@ -4,9 +4,7 @@ namespace Infragistics.Win
 {
 	public enum DefaultableBoolean
 	{
-		Default,
-		True,
-		False
+		True
 	}
 
 	public enum DropDownStyle

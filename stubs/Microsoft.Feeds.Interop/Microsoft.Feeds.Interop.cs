@@ -5,7 +5,6 @@ namespace Microsoft.Feeds.Interop
 {
 	public enum FEEDS_DOWNLOAD_ERROR
 	{
-		FDE_NONE
 	}
 
 	public delegate void IFeedEvents_ErrorEventHandler();
