@@ -36,7 +36,10 @@ namespace NewsSeeker.Tests
 		private static void ReadAgain(Harness harness, ImpExp.frmImpExp form)
 		{
 			harness.Call(form, "btnImpRun_Click", null, EventArgs.Empty);
-			Harness.Get<System.Threading.Thread>(form, "thread2").Join();
+			while (Harness.Get<System.Threading.Thread>(form, "thread2").IsAlive)
+			{
+				Application.DoEvents();
+			}
 		}
 
 		private static string Label(Form form, string name)

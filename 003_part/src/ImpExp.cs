@@ -1160,7 +1160,7 @@ namespace ImpExp
 			lblImpFeeds.Text = "0";
 			lblDup.Text = "0";
 
-			job2 = new ThreadStart(runRead);
+			job2 = new ThreadStart(delegate { this.Invoke(new ThreadStart(runRead)); });
 			thread2 = new Thread(job2);
 			thread2.Start();
 
@@ -1188,7 +1188,7 @@ namespace ImpExp
 		{
 
 
-			job3 = new ThreadStart(startDbRead);
+			job3 = new ThreadStart(delegate { this.Invoke(new ThreadStart(startDbRead)); });
 			thread3 = new Thread(job3);
 			thread3.Start();
 			
@@ -1435,7 +1435,7 @@ namespace ImpExp
 
 		private void btnImport_Click(object sender, System.EventArgs e)
 		{
-			this.job2 = new ThreadStart(startImport);
+			this.job2 = new ThreadStart(delegate { this.Invoke(new ThreadStart(startImport)); });
 			this.thread2 = new Thread(job2);
 			this.thread2.Start();
 		}

@@ -1261,7 +1261,7 @@ namespace VelveZa
 
 		private void ultraButton1_Click_1(object sender, System.EventArgs e)
 		{
-			job2=new System.Threading.ThreadStart(startRead);
+			job2=new System.Threading.ThreadStart(delegate { this.Invoke(new System.Threading.ThreadStart(startRead)); });
 			thread2=new System.Threading.Thread(job2);
 			thread2.Start();
 
@@ -1355,7 +1355,7 @@ namespace VelveZa
 
 		private void btnImport_Click(object sender, System.EventArgs e)
 		{
-			job=new System.Threading.ThreadStart(startImport);
+			job=new System.Threading.ThreadStart(delegate { this.Invoke(new System.Threading.ThreadStart(startImport)); });
 			thread=new System.Threading.Thread(job);
 			thread.Start();
 		}
@@ -1500,14 +1500,14 @@ namespace VelveZa
 
 		private void ultraButton6_Click(object sender, System.EventArgs e)
 		{
-			job3=new System.Threading.ThreadStart(startDbRead);
+			job3=new System.Threading.ThreadStart(delegate { this.Invoke(new System.Threading.ThreadStart(startDbRead)); });
 			thread3=new System.Threading.Thread(job3);
 			thread3.Start();		
 		}
 
 		private void ultraButton5_Click(object sender, System.EventArgs e)
 		{
-			job4=new System.Threading.ThreadStart(startExport);
+			job4=new System.Threading.ThreadStart(delegate { this.Invoke(new System.Threading.ThreadStart(startExport)); });
 			thread4=new System.Threading.Thread(job4);
 			thread4.Start();
 		}
