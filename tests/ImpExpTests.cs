@@ -172,6 +172,20 @@ namespace NewsSeeker.Tests
 		}
 
 		[Fact]
+		public void AnOpmlFileWithoutABodyOrThatCannotBeParsedShowsTheErrorAndListsNothing()
+		{
+			using (Harness harness = new Harness())
+			{
+				ImpExp.frmImpExp form = ReadFile(harness, 1, Write(harness, "feeds.opml", Rss));
+				Harness.Get<TextBox>(form, "txtFileImp").Text = Write(harness, "broken.opml", "<opml><body><outline");
+				harness.Call(form, "runRead");
+				Assert.Equal(new[] { "OPML file error", "OPML file error" }, harness.Captions);
+				Assert.Empty(Harness.Get<ListView>(form, "listFeedsImp").Items);
+				Assert.False(Harness.Get<Button>(form, "btnImport").Enabled);
+			}
+		}
+
+		[Fact]
 		public void ReadFeedsListsEveryBookmarkWithItsCategoryAndHomePage()
 		{
 			using (Harness harness = new Harness())

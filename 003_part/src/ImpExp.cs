@@ -1593,10 +1593,19 @@ namespace ImpExp
 			XmlDocument doc = new XmlDocument();
 			doc.XmlResolver = null;
 
-			doc.Load(txtFileImp.Text);
-			XmlNode opml = GetNode(doc, "opml");
-			XmlNode body = GetNode(opml, "body");
-			parseOpml(body);
+			try
+			{
+				doc.Load(txtFileImp.Text);
+				XmlNode opml = GetNode(doc, "opml");
+				if (opml == null || GetNode(opml, "body") == null)
+					throw new XmlException("The file has no opml or body element.");
+				XmlNode body = GetNode(opml, "body");
+				parseOpml(body);
+			}
+			catch (System.Exception err)
+			{
+				System.Windows.Forms.MessageBox.Show(this, "This file could not be read as OPML" + Environment.NewLine + err.Message.ToString(),"OPML file error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
 		}
 
 		void parseOpml(XmlNode body)
