@@ -2,7 +2,12 @@ namespace Microsoft.Feeds.Interop
 {
 	internal sealed partial class IFeedEvents_EventProvider
 	{
-		private void Finalize()
+		~IFeedEvents_EventProvider()
+		{
+			this.ReleaseConnectionPoint();
+		}
+
+		private void ReleaseConnectionPoint()
 		{
 			System.Threading.Monitor.Enter(this);
 			try

@@ -619,7 +619,7 @@ namespace Microsoft.Feeds.Interop
         
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseConnectionPoint();
             System.GC.SuppressFinalize(this);
         }
     }
