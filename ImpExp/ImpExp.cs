@@ -110,20 +110,20 @@ namespace ImpExp
 		{
 
 			string appPath;
-			string doc;
-			string folder;
+			string productPath;
+			string companyPath;
 
-			appPath = Application.UserAppDataPath.ToString();
+			appPath = Application.UserAppDataPath;
 
-			doc = Directory.GetParent(appPath).ToString();
+			productPath = Directory.GetParent(appPath).ToString();
 
-			folder = Directory.GetParent(doc).ToString();
+			companyPath = Directory.GetParent(productPath).ToString();
 			//
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
 			
-			sqLiteConnection1.ConnectionString = "data source=\"" + Path.Combine(folder, "NewsSeeker", "newsseeker.s3db") + "\"";
+			sqLiteConnection1.ConnectionString = "data source=\"" + Path.Combine(companyPath, "NewsSeeker", "newsseeker.s3db") + "\"";
 		}
 
 		/// <summary>

@@ -78,13 +78,13 @@ namespace VelveZa
 
 		public frmImport()
 		{
-		    string DataP = Application.UserAppDataPath.ToString ();
-		    string DataP2 = Directory.GetParent(DataP).ToString();
-            string DataP3 = Directory.GetParent(DataP2).ToString();
+		    string appPath = Application.UserAppDataPath;
+		    string productPath = Directory.GetParent(appPath).ToString();
+            string companyPath = Directory.GetParent(productPath).ToString();
           
           
 		    InitializeComponent();
-		    sqLiteConnection2.ConnectionString = "data source=\"" + Path.Combine(DataP3, "NewsSeeker", "newsseeker.s3db") + "\"";
+		    sqLiteConnection2.ConnectionString = "data source=\"" + Path.Combine(companyPath, "NewsSeeker", "newsseeker.s3db") + "\"";
 
 		}
 
@@ -1274,16 +1274,16 @@ namespace VelveZa
 			lblFeeds.Text = "0";
 			listFeeds.Items.Clear();
 			btnImport.Enabled = false;
-			Microsoft.Feeds.Interop.FeedsManager alm = new Microsoft.Feeds.Interop.FeedsManagerClass ();
-			Microsoft.Feeds.Interop.IFeedFolder alm2 = (Microsoft.Feeds.Interop.IFeedFolder)alm.RootFolder;
-			Microsoft.Feeds.Interop.IFeedsEnum alm3 = (Microsoft.Feeds.Interop.IFeedsEnum)alm2.Feeds;
+			Microsoft.Feeds.Interop.FeedsManager feedsManager = new Microsoft.Feeds.Interop.FeedsManagerClass ();
+			Microsoft.Feeds.Interop.IFeedFolder rootFolder = (Microsoft.Feeds.Interop.IFeedFolder)feedsManager.RootFolder;
+			Microsoft.Feeds.Interop.IFeedsEnum rootFeeds = (Microsoft.Feeds.Interop.IFeedsEnum)rootFolder.Feeds;
 
 			try
 			{
-				foreach (Microsoft.Feeds.Interop.IFeed alm4 in alm3)
+				foreach (Microsoft.Feeds.Interop.IFeed feed in rootFeeds)
 				{
-					ListViewItem itmX = new ListViewItem(alm4.Title.ToString(), 0);
-					itmX.SubItems.Add(alm4.Url.ToString());
+					ListViewItem itmX = new ListViewItem(feed.Title.ToString(), 0);
+					itmX.SubItems.Add(feed.Url.ToString());
 					listFeeds.Items.AddRange(new ListViewItem[]{itmX});
 					int iCnt = int.Parse(lblFeeds.Text) + 1;
 					lblFeeds.Text = iCnt.ToString();
@@ -1294,14 +1294,14 @@ namespace VelveZa
 			}
 			try
 			{
-				Microsoft.Feeds.Interop.IFeedsEnum alm5 = (Microsoft.Feeds.Interop.IFeedsEnum)alm2.Subfolders;
-				foreach (Microsoft.Feeds.Interop.IFeedFolder alm6 in alm5)
+				Microsoft.Feeds.Interop.IFeedsEnum subfolders = (Microsoft.Feeds.Interop.IFeedsEnum)rootFolder.Subfolders;
+				foreach (Microsoft.Feeds.Interop.IFeedFolder folder in subfolders)
 				{
-					Microsoft.Feeds.Interop.IFeedsEnum alm7 = (Microsoft.Feeds.Interop.IFeedsEnum)alm6.Feeds;
-					foreach (Microsoft.Feeds.Interop.IFeed alm8 in alm7)
+					Microsoft.Feeds.Interop.IFeedsEnum folderFeeds = (Microsoft.Feeds.Interop.IFeedsEnum)folder.Feeds;
+					foreach (Microsoft.Feeds.Interop.IFeed feed in folderFeeds)
 					{
-						ListViewItem itmX = new ListViewItem(alm8.Title.ToString(), 0);
-						itmX.SubItems.Add(alm8.Url.ToString());
+						ListViewItem itmX = new ListViewItem(feed.Title.ToString(), 0);
+						itmX.SubItems.Add(feed.Url.ToString());
 						listFeeds.Items.AddRange(new ListViewItem[]{itmX});
 						int iCnt = int.Parse(lblFeeds.Text) + 1;
 						lblFeeds.Text = iCnt.ToString();
@@ -1362,23 +1362,23 @@ namespace VelveZa
 
 		private void startExport()
 		{
-			Microsoft.Feeds.Interop.FeedsManager alm = new Microsoft.Feeds.Interop.FeedsManagerClass ();
-			Microsoft.Feeds.Interop.IFeedFolder alm2 = (Microsoft.Feeds.Interop.IFeedFolder)alm.RootFolder;
+			Microsoft.Feeds.Interop.FeedsManager feedsManager = new Microsoft.Feeds.Interop.FeedsManagerClass ();
+			Microsoft.Feeds.Interop.IFeedFolder rootFolder = (Microsoft.Feeds.Interop.IFeedFolder)feedsManager.RootFolder;
 
 			try
 			{
-				alm2.CreateSubfolder("NewsSeeker Imported Feeds");
+				rootFolder.CreateSubfolder("NewsSeeker Imported Feeds");
 			}
 			catch
 			{
 			}
-			Microsoft.Feeds.Interop.IFeedFolder feedFolder = alm2;
-			Microsoft.Feeds.Interop.IFeedsEnum alm4 = (Microsoft.Feeds.Interop.IFeedsEnum)alm2.Subfolders;
-			foreach (Microsoft.Feeds.Interop.IFeedFolder alm3 in alm4)
+			Microsoft.Feeds.Interop.IFeedFolder feedFolder = rootFolder;
+			Microsoft.Feeds.Interop.IFeedsEnum subfolders = (Microsoft.Feeds.Interop.IFeedsEnum)rootFolder.Subfolders;
+			foreach (Microsoft.Feeds.Interop.IFeedFolder folder in subfolders)
 			{
-				if (alm3.Name == "NewsSeeker Imported Feeds")
+				if (folder.Name == "NewsSeeker Imported Feeds")
 				{
-					feedFolder = alm3;
+					feedFolder = folder;
 				}
 			}
 			int i;
@@ -1433,20 +1433,20 @@ namespace VelveZa
 			/*--------------------------------------------------
 			 * add feeds
 			 *--------------------------------------------------*/
-			Microsoft.Feeds.Interop.FeedsManager alm = new Microsoft.Feeds.Interop.FeedsManagerClass ();
-			Microsoft.Feeds.Interop.IFeedFolder alm2 = (Microsoft.Feeds.Interop.IFeedFolder)alm.RootFolder;
-			Microsoft.Feeds.Interop.IFeedsEnum alm3 = (Microsoft.Feeds.Interop.IFeedsEnum)alm2.Feeds;
-			foreach (Microsoft.Feeds.Interop.IFeed alm4 in alm3)
+			Microsoft.Feeds.Interop.FeedsManager feedsManager = new Microsoft.Feeds.Interop.FeedsManagerClass ();
+			Microsoft.Feeds.Interop.IFeedFolder rootFolder = (Microsoft.Feeds.Interop.IFeedFolder)feedsManager.RootFolder;
+			Microsoft.Feeds.Interop.IFeedsEnum rootFeeds = (Microsoft.Feeds.Interop.IFeedsEnum)rootFolder.Feeds;
+			foreach (Microsoft.Feeds.Interop.IFeed feed in rootFeeds)
 			{
-				addFeed(alm4);
+				addFeed(feed);
 			}
-			Microsoft.Feeds.Interop.IFeedsEnum alm5 = (Microsoft.Feeds.Interop.IFeedsEnum)alm2.Subfolders;
-			foreach (Microsoft.Feeds.Interop.IFeedFolder alm6 in alm5)
+			Microsoft.Feeds.Interop.IFeedsEnum subfolders = (Microsoft.Feeds.Interop.IFeedsEnum)rootFolder.Subfolders;
+			foreach (Microsoft.Feeds.Interop.IFeedFolder folder in subfolders)
 			{
-				Microsoft.Feeds.Interop.IFeedsEnum alm7 = (Microsoft.Feeds.Interop.IFeedsEnum)alm6.Feeds;
-				foreach (Microsoft.Feeds.Interop.IFeed alm8 in alm7)
+				Microsoft.Feeds.Interop.IFeedsEnum folderFeeds = (Microsoft.Feeds.Interop.IFeedsEnum)folder.Feeds;
+				foreach (Microsoft.Feeds.Interop.IFeed feed in folderFeeds)
 				{
-					addFeed(alm8);
+					addFeed(feed);
 				}
 			}
 
