@@ -1061,7 +1061,7 @@ namespace ImpExp
 			listFeedsImp.Columns.Add("Category",90,HorizontalAlignment.Left);
 
 			feedProgressExp.Value = 0;
-			txtFileExp.Text = Directory.GetCurrentDirectory().ToString();
+			txtFileExp.Text = Directory.GetCurrentDirectory();
 			
 
 		}
@@ -1084,9 +1084,9 @@ namespace ImpExp
 			}
 
 			System.Windows.Forms.DialogResult result = openFileDialog1.ShowDialog(this);
-			if (result.ToString() == "OK")
+			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				txtFileImp.Text = openFileDialog1.FileName.ToString();
+				txtFileImp.Text = openFileDialog1.FileName;
 				btnImpRun.Enabled = true;
 
 			}
@@ -1099,20 +1099,19 @@ namespace ImpExp
 			
 			if (comboTypeImp.SelectedIndex == 0)
 			{
-				RssReader rs = new RssReader();
 				RssFeed myFeed = RssReader.GetFileFeed(fileLocation);
 
 				if (myFeed.ErrorMessage == null || myFeed.ErrorMessage == "")
 				{
 					for(int i=0;i<myFeed.Items.Count;i++)
 					{
-						ListViewItem item1 = new ListViewItem(myFeed.Items[i].Title.ToString(),0);
-						item1.SubItems.Add(myFeed.Items[i].Link.ToString());
+						ListViewItem item1 = new ListViewItem(myFeed.Items[i].Title,0);
+						item1.SubItems.Add(myFeed.Items[i].Link);
 						item1.SubItems.Add("");
 
 						if (myFeed.Items[i].Category != null)
 						{
-							item1.SubItems.Add(myFeed.Items[i].Category.ToString());
+							item1.SubItems.Add(myFeed.Items[i].Category);
 						}
 						else
 						{
@@ -1127,7 +1126,7 @@ namespace ImpExp
 				}
 				else
 				{
-					System.Windows.Forms.MessageBox.Show(this, myFeed.ErrorMessage.ToString(),"RSS feed error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					System.Windows.Forms.MessageBox.Show(this, myFeed.ErrorMessage,"RSS feed error",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
 			}
 			else if (comboTypeImp.SelectedIndex == 2)
@@ -1178,9 +1177,9 @@ namespace ImpExp
 			folderBrowserDialog1.ShowNewFolderButton = true;
 			folderBrowserDialog1.Description = "Select a folder to export your feeds to";
 			System.Windows.Forms.DialogResult result = folderBrowserDialog1.ShowDialog(this);
-			if (result.ToString() == "OK")
+			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				txtFileExp.Text = folderBrowserDialog1.SelectedPath.ToString();
+				txtFileExp.Text = folderBrowserDialog1.SelectedPath;
 			}
 		}
 
@@ -1223,7 +1222,7 @@ namespace ImpExp
 			}
 			catch (System.Exception err)
 			{
-				System.Windows.Forms.MessageBox.Show(this, err.Message.ToString(),"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				System.Windows.Forms.MessageBox.Show(this, err.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 
 			if (listFeedsExp.Items.Count >= 1)
@@ -1243,7 +1242,6 @@ namespace ImpExp
 
 			string fileContents = "";
 			DateTime fileDate = DateTime.UtcNow;
-			System.Globalization.DateTimeFormatInfo myDTFI = new System.Globalization.DateTimeFormatInfo();
 			System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("en-GB");
 
 			if (comboExp.SelectedIndex == 0)
@@ -1290,7 +1288,7 @@ namespace ImpExp
 						{
 							if (file1 != null)
 							{
-								((IDisposable)file1).Dispose();
+								file1.Dispose();
 							}
 						}
 						
@@ -1303,7 +1301,7 @@ namespace ImpExp
 				}
 				catch (System.Exception err)
 				{
-					System.Windows.Forms.MessageBox.Show(this, err.Message.ToString(),"Export Error",MessageBoxButtons.OK,MessageBoxIcon.Error);	
+					System.Windows.Forms.MessageBox.Show(this, err.Message,"Export Error",MessageBoxButtons.OK,MessageBoxIcon.Error);	
 				}
 
 			}
@@ -1362,7 +1360,7 @@ namespace ImpExp
 						{
 							if (file1 != null)
 							{
-								((IDisposable)file1).Dispose();
+								file1.Dispose();
 							}
 						}
 
@@ -1375,7 +1373,7 @@ namespace ImpExp
 				}
 				catch (System.Exception err)
 				{
-					System.Windows.Forms.MessageBox.Show(this, err.Message.ToString(),"Export Error",MessageBoxButtons.OK,MessageBoxIcon.Error);	
+					System.Windows.Forms.MessageBox.Show(this, err.Message,"Export Error",MessageBoxButtons.OK,MessageBoxIcon.Error);	
 				}
 			}
 			else if (comboExp.SelectedIndex == 2)
@@ -1408,7 +1406,7 @@ namespace ImpExp
 						{
 							if (file1 != null)
 							{
-								((IDisposable)file1).Dispose();
+								file1.Dispose();
 							}
 						}
 
@@ -1421,7 +1419,7 @@ namespace ImpExp
 				}
 				catch (System.Exception err)
 				{
-					System.Windows.Forms.MessageBox.Show(this, err.Message.ToString(),"Export Error",MessageBoxButtons.OK,MessageBoxIcon.Error);	
+					System.Windows.Forms.MessageBox.Show(this, err.Message,"Export Error",MessageBoxButtons.OK,MessageBoxIcon.Error);	
 				}
 			}
 
@@ -1517,7 +1515,7 @@ namespace ImpExp
 				}
 				catch (System.Exception err)
 				{
-					System.Windows.Forms.MessageBox.Show(this, "There was an error importing this feed " + err.Message.ToString(),"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					System.Windows.Forms.MessageBox.Show(this, "There was an error importing this feed " + err.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
 			}
 			this.btnImport.Enabled = false;
@@ -1604,7 +1602,7 @@ namespace ImpExp
 			}
 			catch (System.Exception err)
 			{
-				System.Windows.Forms.MessageBox.Show(this, "This file could not be read as OPML" + Environment.NewLine + err.Message.ToString(),"OPML file error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				System.Windows.Forms.MessageBox.Show(this, "This file could not be read as OPML" + Environment.NewLine + err.Message,"OPML file error",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 		}
 
@@ -1620,7 +1618,7 @@ namespace ImpExp
 
 				string category = "";
 
-				if (body.ChildNodes[i].Name.ToString().ToLower() == "outline")
+				if (body.ChildNodes[i].Name.ToLower() == "outline")
 				{
 					try
 					{

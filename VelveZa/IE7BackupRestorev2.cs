@@ -1282,8 +1282,8 @@ namespace VelveZa
 			{
 				foreach (Microsoft.Feeds.Interop.IFeed feed in rootFeeds)
 				{
-					ListViewItem itmX = new ListViewItem(feed.Title.ToString(), 0);
-					itmX.SubItems.Add(feed.Url.ToString());
+					ListViewItem itmX = new ListViewItem(feed.Title, 0);
+					itmX.SubItems.Add(feed.Url);
 					listFeeds.Items.AddRange(new ListViewItem[]{itmX});
 					int iCnt = int.Parse(lblFeeds.Text) + 1;
 					lblFeeds.Text = iCnt.ToString();
@@ -1300,8 +1300,8 @@ namespace VelveZa
 					Microsoft.Feeds.Interop.IFeedsEnum folderFeeds = (Microsoft.Feeds.Interop.IFeedsEnum)folder.Feeds;
 					foreach (Microsoft.Feeds.Interop.IFeed feed in folderFeeds)
 					{
-						ListViewItem itmX = new ListViewItem(feed.Title.ToString(), 0);
-						itmX.SubItems.Add(feed.Url.ToString());
+						ListViewItem itmX = new ListViewItem(feed.Title, 0);
+						itmX.SubItems.Add(feed.Url);
 						listFeeds.Items.AddRange(new ListViewItem[]{itmX});
 						int iCnt = int.Parse(lblFeeds.Text) + 1;
 						lblFeeds.Text = iCnt.ToString();
@@ -1341,7 +1341,7 @@ namespace VelveZa
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(this,ex.Message.ToString(),"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				MessageBox.Show(this,ex.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 			
 			if (listFeedsExp.Items.Count >= 1)
