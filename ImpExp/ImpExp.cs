@@ -74,7 +74,7 @@ namespace ImpExp
 		private System.Data.SQLite.SQLiteCommand sqLiteUpdateCommand1;
 		private System.Data.SQLite.SQLiteCommand sqLiteDeleteCommand1;
 		private System.Data.SQLite.SQLiteDataAdapter sqLiteDataAdapter3;
-		private System.Data.SQLite.SQLiteCommand oleDbSelectCommand3;
+		private System.Data.SQLite.SQLiteCommand sqLiteSelectCommand3;
 		private System.Data.SQLite.SQLiteCommand sqLiteInsertCommand2;
 		private System.Data.SQLite.SQLiteCommand sqLiteUpdateCommand2;
 		private System.Data.SQLite.SQLiteCommand sqLiteDeleteCommand2;
@@ -207,7 +207,7 @@ namespace ImpExp
 			this.sqLiteDataAdapter3 = new System.Data.SQLite.SQLiteDataAdapter();
 			this.sqLiteDeleteCommand2 = new System.Data.SQLite.SQLiteCommand();
 			this.sqLiteInsertCommand2 = new System.Data.SQLite.SQLiteCommand();
-			this.oleDbSelectCommand3 = new System.Data.SQLite.SQLiteCommand();
+			this.sqLiteSelectCommand3 = new System.Data.SQLite.SQLiteCommand();
 			this.sqLiteUpdateCommand2 = new System.Data.SQLite.SQLiteCommand();
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.label9 = new System.Windows.Forms.Label();
@@ -462,25 +462,25 @@ namespace ImpExp
 			this.comboTypeImp.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
 			appearance7.Image = ((object)(resources.GetObject("appearance7.Image")));
-			Infragistics.Win.ValueListItem uvalueListItem1 = new Infragistics.Win.ValueListItem();
-			uvalueListItem1.Appearance = appearance7;
-			uvalueListItem1.DataValue = "RSS";
-			uvalueListItem1.DisplayText = "RSS Format";
+			Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
+			valueListItem1.Appearance = appearance7;
+			valueListItem1.DataValue = "RSS";
+			valueListItem1.DisplayText = "RSS Format";
 			Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
 			appearance15.Image = ((object)(resources.GetObject("appearance15.Image")));
-			Infragistics.Win.ValueListItem uvalueListItem2 = new Infragistics.Win.ValueListItem();
-			uvalueListItem2.Appearance = appearance15;
-			uvalueListItem2.DataValue = "OPML";
-			uvalueListItem2.DisplayText = "OPML Format";
+			Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
+			valueListItem2.Appearance = appearance15;
+			valueListItem2.DataValue = "OPML";
+			valueListItem2.DisplayText = "OPML Format";
 			Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
 			appearance16.Image = ((object)(resources.GetObject("appearance16.Image")));
-			Infragistics.Win.ValueListItem uvalueListItem3 = new Infragistics.Win.ValueListItem();
-			uvalueListItem3.Appearance = appearance16;
-			uvalueListItem3.DataValue = "CSV";
-			uvalueListItem3.DisplayText = "CSV Format";
-			this.comboTypeImp.Items.Add(uvalueListItem1);
-			this.comboTypeImp.Items.Add(uvalueListItem2);
-			this.comboTypeImp.Items.Add(uvalueListItem3);
+			Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();
+			valueListItem3.Appearance = appearance16;
+			valueListItem3.DataValue = "CSV";
+			valueListItem3.DisplayText = "CSV Format";
+			this.comboTypeImp.Items.Add(valueListItem1);
+			this.comboTypeImp.Items.Add(valueListItem2);
+			this.comboTypeImp.Items.Add(valueListItem3);
 			this.comboTypeImp.Location = new System.Drawing.Point(200, 24);
 			this.comboTypeImp.Name = "comboTypeImp";
 			this.comboTypeImp.Size = new System.Drawing.Size(224, 22);
@@ -673,25 +673,25 @@ namespace ImpExp
 			this.comboExp.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
 			appearance17.Image = ((object)(resources.GetObject("appearance17.Image")));
-			Infragistics.Win.ValueListItem uvalueListItem4 = new Infragistics.Win.ValueListItem();
-			uvalueListItem4.Appearance = appearance17;
-			uvalueListItem4.DataValue = "RSS";
-			uvalueListItem4.DisplayText = "RSS Format (.rss)";
+			Infragistics.Win.ValueListItem valueListItem4 = new Infragistics.Win.ValueListItem();
+			valueListItem4.Appearance = appearance17;
+			valueListItem4.DataValue = "RSS";
+			valueListItem4.DisplayText = "RSS Format (.rss)";
 			Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
 			appearance18.Image = ((object)(resources.GetObject("appearance18.Image")));
-			Infragistics.Win.ValueListItem uvalueListItem5 = new Infragistics.Win.ValueListItem();
-			uvalueListItem5.Appearance = appearance18;
-			uvalueListItem5.DataValue = "OPML";
-			uvalueListItem5.DisplayText = "OPML Format (.opml)";
+			Infragistics.Win.ValueListItem valueListItem5 = new Infragistics.Win.ValueListItem();
+			valueListItem5.Appearance = appearance18;
+			valueListItem5.DataValue = "OPML";
+			valueListItem5.DisplayText = "OPML Format (.opml)";
 			Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
 			appearance19.Image = ((object)(resources.GetObject("appearance19.Image")));
-			Infragistics.Win.ValueListItem uvalueListItem6 = new Infragistics.Win.ValueListItem();
-			uvalueListItem6.Appearance = appearance19;
-			uvalueListItem6.DataValue = "CSV";
-			uvalueListItem6.DisplayText = "CSV Format (.csv)";
-			this.comboExp.Items.Add(uvalueListItem4);
-			this.comboExp.Items.Add(uvalueListItem5);
-			this.comboExp.Items.Add(uvalueListItem6);
+			Infragistics.Win.ValueListItem valueListItem6 = new Infragistics.Win.ValueListItem();
+			valueListItem6.Appearance = appearance19;
+			valueListItem6.DataValue = "CSV";
+			valueListItem6.DisplayText = "CSV Format (.csv)";
+			this.comboExp.Items.Add(valueListItem4);
+			this.comboExp.Items.Add(valueListItem5);
+			this.comboExp.Items.Add(valueListItem6);
 			this.comboExp.Location = new System.Drawing.Point(200, 24);
 			this.comboExp.Name = "comboExp";
 			this.comboExp.Size = new System.Drawing.Size(224, 22);
@@ -737,7 +737,7 @@ namespace ImpExp
 			this.btnExit.TabIndex = 1;
 			this.btnExit.Text = "Exit";
 			this.btnExit.UseHotTracking = Infragistics.Win.DefaultableBoolean.True;
-			this.btnExit.Click += new System.EventHandler(this.ultraButton1_Click);
+			this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
 			// 
 			// sqLiteDataAdapter1
 			// 
@@ -877,7 +877,7 @@ namespace ImpExp
 			// 
 			this.sqLiteDataAdapter3.DeleteCommand = this.sqLiteDeleteCommand2;
 			this.sqLiteDataAdapter3.InsertCommand = this.sqLiteInsertCommand2;
-			this.sqLiteDataAdapter3.SelectCommand = this.oleDbSelectCommand3;
+			this.sqLiteDataAdapter3.SelectCommand = this.sqLiteSelectCommand3;
 			this.sqLiteDataAdapter3.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
 																										  new System.Data.Common.DataTableMapping("Table", "categories", new System.Data.Common.DataColumnMapping[] {
 																																																					new System.Data.Common.DataColumnMapping("collapse", "collapse"),
@@ -917,15 +917,15 @@ namespace ImpExp
 																									sqlitePar52,
 																									sqlitePar53});
 			// 
-			// oleDbSelectCommand3
+			// sqLiteSelectCommand3
 			// 
-			this.oleDbSelectCommand3.CommandText = "SELECT collapse, id, parentid, title FROM categories WHERE (title = ?)";
-			this.oleDbSelectCommand3.Connection = this.sqLiteConnection1;
+			this.sqLiteSelectCommand3.CommandText = "SELECT collapse, id, parentid, title FROM categories WHERE (title = ?)";
+			this.sqLiteSelectCommand3.Connection = this.sqLiteConnection1;
 			SQLiteParameter sqlitePar54 = new SQLiteParameter();
 			sqlitePar54.ParameterName = "title";
 			sqlitePar54.Size = 50;
 			sqlitePar54.SourceColumn = "title";
-			this.oleDbSelectCommand3.Parameters.AddRange(new System.Data.SQLite.SQLiteParameter[] {
+			this.sqLiteSelectCommand3.Parameters.AddRange(new System.Data.SQLite.SQLiteParameter[] {
 																									  sqlitePar54});
 			// 
 			// sqLiteUpdateCommand2
@@ -1037,7 +1037,7 @@ namespace ImpExp
 			Application.Run(new frmImpExp());
 		}
 
-		private void ultraButton1_Click(object sender, System.EventArgs e)
+		private void btnExit_Click(object sender, System.EventArgs e)
 		{
 
 			Application.Exit();
@@ -1311,20 +1311,20 @@ namespace ImpExp
 				fileContents = fileContents + "<opml version=\"1.1\">" + Environment.NewLine;
 				fileContents = fileContents + "  <body>" + Environment.NewLine;
 				fileContents = fileContents + "    <title>NewsSeeker feed export</title>" + Environment.NewLine;
-				string xTag2 = "";
+				string currentCategory = "";
 
 				for(int n=0;n<listFeedsExp.Items.Count;n++)
 				{
 
-					if (n == 0 && (xTag2 != HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text)))
+					if (n == 0 && (currentCategory != HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text)))
 					{
-						xTag2 = HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text);
+						currentCategory = HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text);
 
 						fileContents = fileContents + "    <outline text=\"" + HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text)+ "\">" + Environment.NewLine;
 					}
-					else if (n != 0 && (xTag2 != HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text)))
+					else if (n != 0 && (currentCategory != HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text)))
 					{
-						xTag2 = HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text);
+						currentCategory = HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text);
 						fileContents = fileContents + "    </outline>" + Environment.NewLine;
 						fileContents = fileContents + "    <outline text=\"" + HttpUtility.HtmlEncode (listFeedsExp.Items[n].SubItems[2].Text)+ "\">" + Environment.NewLine;
 					}
@@ -1457,9 +1457,9 @@ namespace ImpExp
 			this.dsDataSetImp1.categories.Clear();
 			this.sqLiteDataAdapter3.SelectCommand.Parameters["title"].Value = "Imported Feeds";
 			this.sqLiteDataAdapter3.Fill(this.dsDataSetImp1, "categories");
-			foreach (DataRow row50 in dsDataSetImp1.Tables["categories"].Rows)
+			foreach (DataRow categoryRow in dsDataSetImp1.Tables["categories"].Rows)
 			{
-				catid = row50["id"].ToString();
+				catid = categoryRow["id"].ToString();
 			}
 
 			for(int n=0;n<listFeedsImp.Items.Count;n++)
@@ -1493,13 +1493,13 @@ namespace ImpExp
 							catidimp = catid;
 						}
 	
-						DataRow row51 = this.dsDataSetImp1.bookmarksmain.NewRow();
-						row51["title"] = listFeedsImp.Items[n].Text;
-						row51["url"] = listFeedsImp.Items[n].SubItems[1].Text;
-						row51["urlhome"] = listFeedsImp.Items[n].SubItems[2].Text;
-						row51["categoryid"] = catidimp;
-						row51["syncinclude"] = 0;
-						this.dsDataSetImp1.bookmarksmain.Rows.Add(row51);
+						DataRow bookmarkRow = this.dsDataSetImp1.bookmarksmain.NewRow();
+						bookmarkRow["title"] = listFeedsImp.Items[n].Text;
+						bookmarkRow["url"] = listFeedsImp.Items[n].SubItems[1].Text;
+						bookmarkRow["urlhome"] = listFeedsImp.Items[n].SubItems[2].Text;
+						bookmarkRow["categoryid"] = catidimp;
+						bookmarkRow["syncinclude"] = 0;
+						this.dsDataSetImp1.bookmarksmain.Rows.Add(bookmarkRow);
 						this.sqLiteDataAdapter2.Update(this.dsDataSetImp1);
 						this.dsDataSetImp1.bookmarksmain.AcceptChanges();
 
