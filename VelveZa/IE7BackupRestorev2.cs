@@ -30,10 +30,10 @@ namespace VelveZa
 		// For reading feeds
 		public System.Threading.ThreadStart job2;
 		public System.Threading.Thread thread2;
-		// For exports
+		// For reading feed bookmarks for export
 		public System.Threading.ThreadStart job3;
 		public System.Threading.Thread thread3;
-		// For reading feed bookmarks for export
+		// For exports
 		public System.Threading.ThreadStart job4;
 		public System.Threading.Thread thread4;
 		private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
