@@ -884,7 +884,7 @@ namespace ImpExp
 																																																					new System.Data.Common.DataColumnMapping("id", "id"),
 																																																					new System.Data.Common.DataColumnMapping("parentid", "parentid"),
 																																																					new System.Data.Common.DataColumnMapping("title", "title")})});
-			this.sqLiteDataAdapter3.UpdateCommand = this.sqLiteUpdateCommand1;
+			this.sqLiteDataAdapter3.UpdateCommand = this.sqLiteUpdateCommand2;
 			// 
 			// sqLiteDeleteCommand2
 			// 
@@ -1131,7 +1131,14 @@ namespace ImpExp
 			}
 			else if (comboTypeImp.SelectedIndex == 2)
 			{
-				ReadCsv();
+				try
+				{
+					ReadCsv();
+				}
+				catch (System.Exception err)
+				{
+					System.Windows.Forms.MessageBox.Show(this, "This file could not be read as CSV" + Environment.NewLine + err.Message,"CSV file error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				}
 			}
 			else if (comboTypeImp.SelectedIndex == 1)
 			{
@@ -1311,7 +1318,7 @@ namespace ImpExp
 				fileContents = fileContents + "<opml version=\"1.1\">" + Environment.NewLine;
 				fileContents = fileContents + "  <body>" + Environment.NewLine;
 				fileContents = fileContents + "    <title>NewsSeeker feed export</title>" + Environment.NewLine;
-				string currentCategory = "";
+				string currentCategory = null;
 
 				for(int n=0;n<listFeedsExp.Items.Count;n++)
 				{
@@ -1383,7 +1390,7 @@ namespace ImpExp
 
 				for(int n=0;n<listFeedsExp.Items.Count;n++)
 				{
-					fileContents = fileContents + "\"" + listFeedsExp.Items[n].Text + "\",\"" + listFeedsExp.Items[n].SubItems[1].Text + "\",\"" + listFeedsExp.Items[n].SubItems[3].Text + "\",\"" + listFeedsExp.Items[n].SubItems[2].Text + "\"" + Environment.NewLine;
+					fileContents = fileContents + "\"" + listFeedsExp.Items[n].Text.Replace("\"", "\"\"") + "\",\"" + listFeedsExp.Items[n].SubItems[1].Text.Replace("\"", "\"\"") + "\",\"" + listFeedsExp.Items[n].SubItems[3].Text.Replace("\"", "\"\"") + "\",\"" + listFeedsExp.Items[n].SubItems[2].Text.Replace("\"", "\"\"") + "\"" + Environment.NewLine;
 					int num = int.Parse(lblExport.Text) + 1;
 					lblExport.Text = num.ToString();
 
@@ -1511,12 +1518,12 @@ namespace ImpExp
 						int num = int.Parse(lblDup.Text) + 1;
 						this.lblDup.Text = num.ToString();
 					}
-					feedProgressImp.Value = feedProgressImp.Value + 1;
 				}
 				catch (System.Exception err)
 				{
 					System.Windows.Forms.MessageBox.Show(this, "There was an error importing this feed " + err.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
+				feedProgressImp.Value = feedProgressImp.Value + 1;
 			}
 			this.btnImport.Enabled = false;
 

@@ -52,7 +52,7 @@ namespace NewsSeeker.Tests
 			harness.Execute("INSERT INTO categories (id, title, parentid, collapse) VALUES (1, 'News', 'CatRoot', 0), (2, 'Tech', 'CatRoot', 0)");
 			harness.Execute("INSERT INTO bookmarks (title, url, urlhome, categoryid, syncinclude) VALUES "
 				+ "('Zeta', 'http://z.example/rss', 'http://z.example/', 1, 0), ('Alpha', 'http://a.example/rss', 'http://a.example/', 2, 0), "
-				+ "('Beta & Co', 'http://b.example/rss', 'http://b.example/', 1, 0)");
+				+ "('Beta & \"Co\"', 'http://b.example/rss', 'http://b.example/', 1, 0)");
 			ImpExp.frmImpExp form = harness.Show<ImpExp.frmImpExp>();
 			harness.Call(form, "startDbRead");
 			return form;
@@ -172,6 +172,34 @@ namespace NewsSeeker.Tests
 		}
 
 		[Fact]
+		public void ACsvFileThatCannotBeOpenedShowsTheErrorAndListsNothing()
+		{
+			using (Harness harness = new Harness())
+			{
+				ImpExp.frmImpExp form = ReadFile(harness, 2, Path.Combine(harness.Root, "missing.csv"));
+				Assert.Equal(new[] { "CSV Header Information", "CSV file error" }, harness.Captions);
+				Assert.Empty(Harness.Get<ListView>(form, "listFeedsImp").Items);
+				Assert.False(Harness.Get<Button>(form, "btnImport").Enabled);
+			}
+		}
+
+		[Fact]
+		public void AFeedThatFailsToImportIsReportedAndTheImportStillCompletes()
+		{
+			using (Harness harness = new Harness())
+			{
+				string rss = "<?xml version=\"1.0\"?><rss version=\"2.0\"><channel><title>Feeds</title>"
+					+ "<item><title>" + new string('L', 300) + "</title><link>http://l.example/rss</link></item>"
+					+ "<item><title>Beta</title><link>http://b.example/rss</link></item>"
+					+ "</channel></rss>";
+				ImpExp.frmImpExp form = ReadFile(harness, 0, Write(harness, "feeds.rss", rss));
+				harness.Call(form, "startImport");
+				Assert.Equal(new[] { "Error", "Import complete" }, harness.Captions);
+				Assert.Equal(new[] { "Beta|http://b.example/rss||Imported Feeds" }, harness.Query(Bookmarks));
+			}
+		}
+
+		[Fact]
 		public void AnOpmlFileWithoutABodyOrThatCannotBeParsedShowsTheErrorAndListsNothing()
 		{
 			using (Harness harness = new Harness())
@@ -191,7 +219,7 @@ namespace NewsSeeker.Tests
 			using (Harness harness = new Harness())
 			{
 				ImpExp.frmImpExp form = ReadFeeds(harness);
-				Assert.Equal(new[] { "Beta & Co|http://b.example/rss|News|http://b.example/", "Zeta|http://z.example/rss|News|http://z.example/", "Alpha|http://a.example/rss|Tech|http://a.example/" }, Harness.Rows(Harness.Get<ListView>(form, "listFeedsExp")));
+				Assert.Equal(new[] { "Beta & \"Co\"|http://b.example/rss|News|http://b.example/", "Zeta|http://z.example/rss|News|http://z.example/", "Alpha|http://a.example/rss|Tech|http://a.example/" }, Harness.Rows(Harness.Get<ListView>(form, "listFeedsExp")));
 				Assert.Equal("3", Label(form, "lblFeedsExp"));
 				Assert.True(Harness.Get<Button>(form, "btnExport").Enabled);
 			}
@@ -212,7 +240,7 @@ namespace NewsSeeker.Tests
 				{
 					items.Add(item["title"].InnerText + "|" + item["link"].InnerText + "|" + item["category"].InnerText);
 				}
-				Assert.Equal(new[] { "Beta & Co|http://b.example/rss|News", "Zeta|http://z.example/rss|News", "Alpha|http://a.example/rss|Tech" }, items);
+				Assert.Equal(new[] { "Beta & \"Co\"|http://b.example/rss|News", "Zeta|http://z.example/rss|News", "Alpha|http://a.example/rss|Tech" }, items);
 				Assert.Equal("3", Label(form, "lblExport"));
 			}
 		}
@@ -222,6 +250,7 @@ namespace NewsSeeker.Tests
 		{
 			using (Harness harness = new Harness())
 			{
+				harness.Execute("INSERT INTO bookmarks (title, url, syncinclude) VALUES ('Loose', 'http://l.example/rss', 0)");
 				ImpExp.frmImpExp form = ReadFeeds(harness);
 				XmlDocument doc = new XmlDocument();
 				doc.Load(Export(harness, form, 1, ".opml"));
@@ -233,8 +262,8 @@ namespace NewsSeeker.Tests
 						outlines.Add(category.GetAttribute("text") + ">" + feed.GetAttribute("title") + "|" + feed.GetAttribute("xmlUrl") + "|" + feed.GetAttribute("htmlUrl"));
 					}
 				}
-				Assert.Equal(new[] { "News>Beta & Co|http://b.example/rss|http://b.example/", "News>Zeta|http://z.example/rss|http://z.example/", "Tech>Alpha|http://a.example/rss|http://a.example/" }, outlines);
-				Assert.Equal(2, doc.SelectNodes("/opml/body/outline").Count);
+				Assert.Equal(new[] { ">Loose|http://l.example/rss|", "News>Beta & \"Co\"|http://b.example/rss|http://b.example/", "News>Zeta|http://z.example/rss|http://z.example/", "Tech>Alpha|http://a.example/rss|http://a.example/" }, outlines);
+				Assert.Equal(3, doc.SelectNodes("/opml/body/outline").Count);
 			}
 		}
 
@@ -247,7 +276,7 @@ namespace NewsSeeker.Tests
 				string[] lines = File.ReadAllLines(Export(harness, form, 2, ".csv"));
 				Assert.Equal(new[] {
 					"\"Title\",\"Feed Location\",\"Home Page\",\"Category\"",
-					"\"Beta & Co\",\"http://b.example/rss\",\"http://b.example/\",\"News\"",
+					"\"Beta & \"\"Co\"\"\",\"http://b.example/rss\",\"http://b.example/\",\"News\"",
 					"\"Zeta\",\"http://z.example/rss\",\"http://z.example/\",\"News\"",
 					"\"Alpha\",\"http://a.example/rss\",\"http://a.example/\",\"Tech\"" }, lines);
 			}
