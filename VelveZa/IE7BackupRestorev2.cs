@@ -1282,11 +1282,17 @@ namespace VelveZa
 			{
 				foreach (Microsoft.Feeds.Interop.IFeed feed in rootFeeds)
 				{
-					ListViewItem itmX = new ListViewItem(feed.Title, 0);
-					itmX.SubItems.Add(feed.Url);
-					listFeeds.Items.AddRange(new ListViewItem[]{itmX});
-					int iCnt = int.Parse(lblFeeds.Text) + 1;
-					lblFeeds.Text = iCnt.ToString();
+					try
+					{
+						ListViewItem itmX = new ListViewItem(feed.Title, 0);
+						itmX.SubItems.Add(feed.Url);
+						listFeeds.Items.AddRange(new ListViewItem[]{itmX});
+						int iCnt = int.Parse(lblFeeds.Text) + 1;
+						lblFeeds.Text = iCnt.ToString();
+					}
+					catch
+					{
+					}
 				}
 			}
 			catch
@@ -1297,14 +1303,26 @@ namespace VelveZa
 				Microsoft.Feeds.Interop.IFeedsEnum subfolders = (Microsoft.Feeds.Interop.IFeedsEnum)rootFolder.Subfolders;
 				foreach (Microsoft.Feeds.Interop.IFeedFolder folder in subfolders)
 				{
-					Microsoft.Feeds.Interop.IFeedsEnum folderFeeds = (Microsoft.Feeds.Interop.IFeedsEnum)folder.Feeds;
-					foreach (Microsoft.Feeds.Interop.IFeed feed in folderFeeds)
+					try
 					{
-						ListViewItem itmX = new ListViewItem(feed.Title, 0);
-						itmX.SubItems.Add(feed.Url);
-						listFeeds.Items.AddRange(new ListViewItem[]{itmX});
-						int iCnt = int.Parse(lblFeeds.Text) + 1;
-						lblFeeds.Text = iCnt.ToString();
+						Microsoft.Feeds.Interop.IFeedsEnum folderFeeds = (Microsoft.Feeds.Interop.IFeedsEnum)folder.Feeds;
+						foreach (Microsoft.Feeds.Interop.IFeed feed in folderFeeds)
+						{
+							try
+							{
+								ListViewItem itmX = new ListViewItem(feed.Title, 0);
+								itmX.SubItems.Add(feed.Url);
+								listFeeds.Items.AddRange(new ListViewItem[]{itmX});
+								int iCnt = int.Parse(lblFeeds.Text) + 1;
+								lblFeeds.Text = iCnt.ToString();
+							}
+							catch
+							{
+							}
+						}
+					}
+					catch
+					{
 					}
 				}
 			}
@@ -1388,12 +1406,12 @@ namespace VelveZa
 				try
 				{
 					feedFolder.CreateFeed(listFeedsExp.Items[i].Text,listFeedsExp.Items[i].SubItems[1].Text);
+					int iCnt = int.Parse(lblExport.Text) + 1;
+					lblExport.Text = iCnt.ToString();
 				}
 				catch
 				{
 				}
-				int iCnt = int.Parse(lblExport.Text) + 1;
-				lblExport.Text = iCnt.ToString();
 				feedProgressExp.Value += 1;
 				feedProgressExp.Refresh();
 				lblExport.Refresh();

@@ -64,6 +64,22 @@ namespace NewsSeeker.Tests
 		}
 
 		[Fact]
+		public void ReadFeedsLeavesOutOnlyAFeedThatCannotBeRead()
+		{
+			using (Harness harness = new Harness())
+			{
+				foreach (string folder in new[] { "", "News" })
+				{
+					string path = Path.Combine(harness.FeedsPath, folder);
+					Directory.CreateDirectory(path);
+					System.Diagnostics.Process.Start("ln", "-s missing \"" + Path.Combine(path, "A Lost.feed") + "\"").WaitForExit();
+				}
+				VelveZa.frmImport form = ReadPlatform(harness);
+				Assert.Equal(new[] { "Root Feed|http://root.example/rss", "BBC|http://bbc.example/rss" }, Harness.Rows(Harness.Get<ListView>(form, "listFeeds")));
+			}
+		}
+
+		[Fact]
 		public void ImportAddsThePlatformFeedsUnderImportedFeedsAndCountsDuplicates()
 		{
 			using (Harness harness = new Harness())
@@ -129,6 +145,7 @@ namespace NewsSeeker.Tests
 				harness.Call(form, "startExport");
 				Assert.Equal(new[] { "NewsSeeker Imported Feeds" }, Array.ConvertAll(Directory.GetDirectories(harness.FeedsPath), Path.GetFileName));
 				Assert.Equal("Alpha.feed=http://a.example/rss,Zeta.feed=http://z.example/rss", ExportedFeeds(harness));
+				Assert.Equal("2", Label(form, "lblExport"));
 				Assert.Empty(harness.Captions);
 			}
 		}
